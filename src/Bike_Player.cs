@@ -19,7 +19,7 @@ public class Bike_Player : MonoBehaviour
 	{
 	}
 
-	void TriggerEnter(Collider col)
+	void OnTriggerEnter(Collider col)
 	{
 		// Only sets the flag; no code here clears it once it is true.
 		if (col.gameObject.tag == "Bike_Chase")
