@@ -85,7 +85,8 @@ public static class Scenes
 		}
 		gm.camera = Make("Main_Camera");
 		GameObject rider = Make("Bike_Player_Anim");
-		rider.AddComponent<Bike_Player_Anim>().player = rider.AddComponent<Animator>();
+		rider.AddComponent<Animator>();
+		rider.AddComponent<Bike_Player_Anim>();
 
 		gm.Gangsters_Bikes = Make("Gangsters_Bikes");
 		foreach (int row in new[] { 1, 2, 4 })

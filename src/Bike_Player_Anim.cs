@@ -8,7 +8,7 @@ public class Bike_Player_Anim : MonoBehaviour
 
     void Start()
     {
-		player.GetComponent<Animator>();
+		player = GetComponent<Animator>();
 		// Takes the first active Bike_Player found; stays null when none exists.
 		bike_player = FindObjectOfType(typeof(Bike_Player)) as Bike_Player;
 	}

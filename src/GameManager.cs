@@ -623,11 +623,11 @@ public class GameManager : MonoBehaviour
         // Start_Level.
         if (levels == 6 || levels == 7 || levels == 8 || levels == 9)
         {
-            SetTime();
-            // SetTime1 is skipped while timecheck is set, so the second decrement and the minute
-            // label halt during instructions, pause and end screens.
+            // Both are skipped while timecheck is set, so the clock halts during instructions,
+            // pause and end screens.
             if (timecheck == false)
             {
+                SetTime();
                 SetTime1();
             }
         }
@@ -804,8 +804,8 @@ public class GameManager : MonoBehaviour
     #region fun_set_timer
     /// <summary>
     /// Counts the level clock down while at least 0.9 remains, so the floored label stops at 0.
-    /// Once below that it raises fail every frame. Update starts failcan from that flag. This runs
-    /// whether or not timecheck is set.
+    /// Once below that it raises fail. Update starts failcan from that flag. This runs only while
+    /// timecheck is clear.
     /// </summary>
     public void SetTime()
     {
@@ -1219,7 +1219,8 @@ public class GameManager : MonoBehaviour
         // time still running. With timeScale at 0 a later WaitForSeconds would never finish.
         yield return new WaitForSeconds(0.2f);
 
-        Time.timeScale = 0;
+        if (Canvasas.transform.FindChild("Pause").gameObject.activeSelf)
+            Time.timeScale = 0;
     }
 
     public void Resume()
@@ -1231,7 +1232,7 @@ public class GameManager : MonoBehaviour
         Canvasas.transform.FindChild("Pause").gameObject.SetActive(false);
         Canvasas.transform.FindChild("Main_Canvas").FindChild("Pause").gameObject.SetActive(true);
         Canvasas.transform.FindChild("Main_Canvas").FindChild("Score").gameObject.SetActive(true);
-        Canvasas.transform.FindChild("Main_Canvas").FindChild("Time").gameObject.SetActive(true);
+        Canvasas.transform.FindChild("Main_Canvas").FindChild("Time").gameObject.SetActive(levels >= 6);
         Canvasas.transform.FindChild("Main_Canvas").FindChild("Life").gameObject.SetActive(true);
         Canvasas.transform.FindChild("MiniMap").gameObject.SetActive(true);
         Player_Canvas[gameplay.count].SetActive(true);

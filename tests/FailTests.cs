@@ -257,6 +257,7 @@ public class FailTests : GameTest
 		Bike_Player bike = Get<Bike_Player>("Player_Bike3");
 		FieldInfo found = typeof(Bike_Player_Anim).GetField("bike_player", BindingFlags.Instance | BindingFlags.NonPublic);
 		Assert.Same(bike, found.GetValue(Get<Bike_Player_Anim>("Bike_Player_Anim")));
+		Assert.Same(Get<Animator>("Bike_Player_Anim"), Get<Bike_Player_Anim>("Bike_Player_Anim").player);
 		Assert.False(bike.bikechaseobj);
 		Do("enter Player_Bike3 Bike_Chase");
 		Assert.True(bike.bikechaseobj);

@@ -1,4 +1,7 @@
+using System;
+using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -97,6 +100,7 @@ public class RaceTests : GameTest
 	public void CountdownFailsTheRaceWhenTimeIsUp()
 	{
 		Play(6);
+		Do("wait 20");
 		StartRace();
 		Do("wait 1");
 		Assert.True(On("Canvasas/Main_Canvas/Time"));
@@ -104,7 +108,12 @@ public class RaceTests : GameTest
 		Do("wait 33");
 		Assert.Matches("^00:0[0-9]$", Get<Text>("Timertext1").text);
 		Assert.False(On("Canvasas/Fail"));
+		TextWriter console = Console.Out;
+		StringWriter log = new StringWriter();
+		Console.SetOut(log);
 		Do("wait 6");
+		Console.SetOut(console);
+		Assert.Single(Regex.Matches(log.ToString(), "Failed Start"));
 		Assert.Equal(5, Get<Rigidbody>("Player_Bike0").drag);
 		Assert.True(On("Player_Bike0/CamRotate/Camera"));
 		Assert.False(On("Player_Bike0/Camera"));
