@@ -908,8 +908,7 @@ public class GameManager : MonoBehaviour
             StartCoroutine(Levels_Ins());
 
             level_ring.Level_1[0].SetActive(true);
-            string str = "Beat Atleast 1 Bikes For Success";
-            ins_text.text = str.ToString();
+            ins_text.text = "Beat Atleast 1 Bikes For Success";
         }
         if (levels == 1)
         {
@@ -928,8 +927,7 @@ public class GameManager : MonoBehaviour
             StartCoroutine(Levels_Ins());
 
             level_ring.Level_2[0].SetActive(true);
-            string str = "Beat Atleast 2 Bikes For Success";
-            ins_text.text = str.ToString();
+            ins_text.text = "Beat Atleast 2 Bikes For Success";
         }
         if (levels == 2)
         {
@@ -950,8 +948,7 @@ public class GameManager : MonoBehaviour
             StartCoroutine(Levels_Ins());
 
             level_ring.Level_3[0].SetActive(true);
-            string str = "Beat All Bikes For Success";
-            ins_text.text = str.ToString();
+            ins_text.text = "Beat All Bikes For Success";
         }
 
 
@@ -984,8 +981,7 @@ public class GameManager : MonoBehaviour
             StartCoroutine(Levels_Ins());
 
             level_ring.Level_4[0].SetActive(true);
-            string str = "Beat Atleast 1 Bike and avoid the Police";
-            ins_text.text = str.ToString();
+            ins_text.text = "Beat Atleast 1 Bike and avoid the Police";
         }
         if (levels == 4)
         {
@@ -1014,8 +1010,7 @@ public class GameManager : MonoBehaviour
             StartCoroutine(Levels_Ins());
 
             level_ring.Level_5[0].SetActive(true);
-            string str = "Beat Atleast 2 Bikes  and avoid the Police";
-            ins_text.text = str.ToString();
+            ins_text.text = "Beat Atleast 2 Bikes  and avoid the Police";
         }
 
         if (levels == 5)
@@ -1037,8 +1032,7 @@ public class GameManager : MonoBehaviour
             StartCoroutine(Levels_Ins());
 
             level_ring.Level_6[0].SetActive(true);
-            string str = "Beat All Bikes and avoid the Police";
-            ins_text.text = str.ToString();
+            ins_text.text = "Beat All Bikes and avoid the Police";
         }
 
         if (levels == 6)
@@ -1067,8 +1061,7 @@ public class GameManager : MonoBehaviour
             StartCoroutine(Levels_Ins());
 
             level_ring.Level_7[0].SetActive(true);
-            string str = "Beat All Bikes For Success and reach the Destination on time";
-            ins_text.text = str.ToString();
+            ins_text.text = "Beat All Bikes For Success and reach the Destination on time";
         }
 
         if (levels == 7)
@@ -1097,8 +1090,7 @@ public class GameManager : MonoBehaviour
             StartCoroutine(Levels_Ins());
 
             level_ring.Level_8[0].SetActive(true);
-            string str = "Beat All Bikes For Success and reach the Destination on time";
-            ins_text.text = str.ToString();
+            ins_text.text = "Beat All Bikes For Success and reach the Destination on time";
         }
 
         if (levels == 8)
@@ -1133,8 +1125,7 @@ public class GameManager : MonoBehaviour
             StartCoroutine(Levels_Ins());
 
             level_ring.Level_9[0].SetActive(true);
-            string str = "Beat All Bikes For Success and reach the Destination on time";
-            ins_text.text = str.ToString();
+            ins_text.text = "Beat All Bikes For Success and reach the Destination on time";
         }
 
         if (levels == 9)
@@ -1169,8 +1160,7 @@ public class GameManager : MonoBehaviour
             StartCoroutine(Levels_Ins());
 
             level_ring.Level_10[0].SetActive(true);
-            string str = "Beat All Bikes For Success and reach the Destination on time";
-            ins_text.text = str.ToString();
+            ins_text.text = "Beat All Bikes For Success and reach the Destination on time";
         }
     }
     #endregion
