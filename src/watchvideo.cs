@@ -63,7 +63,7 @@ public class watchvideo : MonoBehaviour {
 	public void ShowAd(string zone = "rewardedVideo")
 	{
 		UnityEngine.Advertisements.ShowOptions options = new UnityEngine.Advertisements.ShowOptions();
-		options.resultCallback = AdCallbackhanler;
+		options.resultCallback = AdCallbackHandler;
 
 		if (UnityEngine.Advertisements.Advertisement.isReady(zone))
 		{
@@ -85,7 +85,7 @@ public class watchvideo : MonoBehaviour {
 		} //----------AppLoving
 	}
 
-	void AdCallbackhanler(UnityEngine.Advertisements.ShowResult result)
+	void AdCallbackHandler(UnityEngine.Advertisements.ShowResult result)
 	{
 		// Skipped and Failed both return to level selection.
 		switch (result)
