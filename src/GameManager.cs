@@ -78,7 +78,6 @@ public class GameManager : MonoBehaviour
         // The level index comes from the saved "Quest" key, which reads 0 on a first run. It
         // indexes Levels and picks a branch below, so it must be 0 to 9.
         levels = PlayerPrefs.GetInt("Quest");
-        Health_Bar = Health_Bar.GetComponent<Image>();
 
         mapobject = FindObjectOfType(typeof(MapCanvasController)) as MapCanvasController;
         level_ring = FindObjectOfType(typeof(Levels_Rings)) as Levels_Rings;
@@ -886,7 +885,7 @@ public class GameManager : MonoBehaviour
     public void Level_Start1()
     {
         // Points the minimap at whichever bike is in play for this run.
-        mapobject.GetComponent<MapCanvasController>().playerTransform = Player_Bikes[gameplay.count].transform;
+        mapobject.playerTransform = Player_Bikes[gameplay.count].transform;
         if (levels == 0)
         {
             timer = 90;

@@ -18,7 +18,6 @@ public class mainmenu1 : MonoBehaviour {
 		Time.timeScale = 1;
 
 		Screen.orientation = ScreenOrientation.LandscapeLeft;
-		exitscreen = exitscreen.GetComponent<Canvas>();
 		exitscreen.enabled = false;
 
 	}
