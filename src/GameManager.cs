@@ -213,11 +213,11 @@ public class GameManager : MonoBehaviour
 
         Timertext.text = timer1.ToString();
 
-        int mints = Mathf.FloorToInt(timer1 / 60);
+        int minutes = Mathf.FloorToInt(timer1 / 60);
         int secs = Mathf.FloorToInt(timer1 % 60);
         // This first label has no zero padding: 70 s shows "1:10" and 40 s shows "0:40". SetTime1
         // rewrites it in padded form once the countdown runs.
-        Timertext1.text = mints.ToString() + ":" + secs.ToString();
+        Timertext1.text = minutes.ToString() + ":" + secs.ToString();
         #endregion
     }
 
